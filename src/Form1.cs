@@ -1358,10 +1358,9 @@ namespace Beta_Tools_V1._1
                         byteToEncode = byteToEncode * 2;
 
                         string message_text = "";
-                        // The slice ends one character past the packed bytes, so its length is odd
-                        // and the F below completes the last byte. With UDL = 10 it takes 19
-                        // characters and becomes 20.
-                        for (int x = get3SMSC * 2 + destLength + 18; x <= get3SMSC * 2 + destLength + 18 + udl * 2 - byteToEncode; x++)
+                        // The slice covers the packed bytes, as in the status 1 branch: with UDL = 10
+                        // it takes 18 characters.
+                        for (int x = get3SMSC * 2 + destLength + 18; x < get3SMSC * 2 + destLength + 18 + udl * 2 - byteToEncode; x++)
                         {
                             message_text += res[x];
                         }
@@ -2422,7 +2421,7 @@ namespace Beta_Tools_V1._1
 
         private void Upload_Message_Click(object sender, EventArgs e)
         {
-
+            Upload_phonebook_Click(sender, e);
         }
         // Max.Lentgh Name
 
@@ -2470,12 +2469,13 @@ namespace Beta_Tools_V1._1
         private void Upload_phonebook_Click(object sender, EventArgs e)
         {
             // Sends each line of richTextBox1 as a command string and appends each response on its
-            // own line in richTextBox2. The loop stops before the last line.
+            // own line in richTextBox2. A file loaded by Open File has no empty line after its
+            // last, so every line is sent.
             string txData = string.Empty;
             string txtRcv;
             string[] lines = richTextBox1.Lines;
 
-            for (int i = 0; i < lines.Length - 1; i++)
+            for (int i = 0; i < lines.Length; i++)
             {
                 txData = lines[i];
                 string apduA = txData;
@@ -2601,7 +2601,7 @@ namespace Beta_Tools_V1._1
 
                             // Get Output
                             if (res.Substring(0, 5) == "A0 DC") { richTextBox1.Text += "I: " + res + " "; cekFormatTxT = true;}
-                            if (res.Substring(0, 5) == "A0 DC") { richTextBox1.Text += "I: " + res + " "; cekFormatTxT = true; }
+                            if (res.Substring(0, 5) == "00 DC") { richTextBox1.Text += "I: " + res + " "; cekFormatTxT = true; }
 
 
 
