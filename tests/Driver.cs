@@ -117,6 +117,20 @@ static class Driver
         return messages;
     }
 
+    /// <summary>
+    /// Saves the list as an update script, opens it on Storage to Simcard, uploads it, and goes
+    /// back to the tab.
+    /// </summary>
+    public static void SaveAndUpload(this Form1 form, string save, string upload, string tab)
+    {
+        string path = TempFile();
+        form.Answering(save, path);
+        form.ClickTab("Storage to Simcard");
+        form.Answering("Open_File_Click", path);
+        form.Run(upload);
+        form.ClickTab(tab);
+    }
+
     static IEnumerable<Control> Controls(Control parent)
     {
         foreach (Control child in parent.Controls)

@@ -181,12 +181,7 @@ public class MessageTests
         using (Form1 form = Driver.Connected())
         {
             AddMessage(form, "6281299887766", "Call me back soon");
-            string path = Driver.TempFile();
-            form.Answering("Save_Message_Update_Click", path);
-            form.ClickTab("Storage to Simcard");
-            form.Answering("Open_File_Click", path);
-            form.Run("Upload_Message_Click");
-            form.ClickTab("Message");
+            form.SaveAndUpload("Save_Message_Update_Click", "Upload_Message_Click", "Message");
             form.Run("Read_Message_R_Click");
             string[] row = form.Row(0);
             Assert.Equal("6281299887766", row[4]);

@@ -93,12 +93,7 @@ public class PhonebookTests
         {
             AddEntry(form, "Carol", "6287654321");
             AddEntry(form, "Dan", "0211234567");
-            string path = Driver.TempFile();
-            form.Answering("Save_Phonebook_Update_Click", path);
-            form.ClickTab("Storage to Simcard");
-            form.Answering("Open_File_Click", path);
-            form.Run("Upload_phonebook_Click");
-            form.ClickTab("Phonebook");
+            form.SaveAndUpload("Save_Phonebook_Update_Click", "Upload_phonebook_Click", "Phonebook");
             form.Run("Read_Phonebook_R_Click");
             Assert.Equal(new[] { "1", "Carol", "06", "INDOENSIA", "6287654321" }, form.Row(0).Take(5));
             Assert.Equal(new[] { "2", "Dan", "06", "-", "0211234567" }, form.Row(1).Take(5));
