@@ -23,6 +23,11 @@ namespace CSL.SCRD.NET.SCARD
 
         public string SelectedReader { get; set; }
 
+        bool CardConnected
+        {
+            get { return card != null && card.Powered; }
+        }
+
         static string ImagePath
         {
             get { return Environment.GetEnvironmentVariable("SIM_CARD_IMAGE") ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sim-card.txt"); }
@@ -67,7 +72,7 @@ namespace CSL.SCRD.NET.SCARD
 
         public void Disconnect()
         {
-            if (card == null || !card.Powered)
+            if (!CardConnected)
             {
                 SetError(NotConnected, "No card connected");
                 return;
@@ -88,7 +93,7 @@ namespace CSL.SCRD.NET.SCARD
 
         public string GetATR()
         {
-            return card != null && card.Powered ? card.Atr : "XXXX";
+            return CardConnected ? card.Atr : "XXXX";
         }
 
         /// <summary>
@@ -97,7 +102,7 @@ namespace CSL.SCRD.NET.SCARD
         /// </summary>
         public void SendAPDU(string command, ref string response)
         {
-            if (card == null || !card.Powered)
+            if (!CardConnected)
             {
                 response = "";
                 SetError(NotConnected, "No card connected");

@@ -230,11 +230,11 @@ namespace System.Windows.Forms
             ContextMenuStrip menu = new ContextMenuStrip();
             foreach (RibbonItem item in items)
             {
-                RibbonItem entry = item;
-                menu.Items.Add(item.Text ?? "", item.Image ?? item.SmallImage, (s, e) => entry.OnClick()).AutoSize = false;
-            }
-            foreach (ToolStripItem entry in menu.Items)
+                RibbonItem clicked = item;
+                ToolStripItem entry = menu.Items.Add(item.Text ?? "", item.Image ?? item.SmallImage, (s, e) => clicked.OnClick());
+                entry.AutoSize = false;
                 entry.Size = new Size(160, 22);
+            }
             menu.Show(owner, new Point(0, owner.Height));
         }
     }
