@@ -1458,9 +1458,9 @@ namespace Beta_Tools_V1._1
                         usernameTextBase += resPhonebook[j];
                     }
                     string usernameTextBase2 = usernameTextBase;
-                    // Trailing F bytes are unused name space. Trimming them before HEX2ASCII keeps
-                    // filler out of the displayed name.
-                    string usernameText3 = usernameTextBase2.TrimEnd('F');
+                    // Trailing FF bytes are unused name space. Trimming whole FF bytes before
+                    // HEX2ASCII keeps filler out of the displayed name.
+                    string usernameText3 = Regex.Replace(usernameTextBase2, "(FF)+$", "");
                     string usernameText = HEX2ASCII(usernameText3);
 
                     //Length of number

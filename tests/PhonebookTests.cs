@@ -21,10 +21,10 @@ public class PhonebookTests
     {
         using (Form1 form = Driver.Connected())
         {
-            form.Run("Read_Phonebook_R_Click");
+            Assert.Empty(form.Answering("Read_Phonebook_R_Click"));
             Assert.Equal(10, form.List().Items.Count);
             Assert.Equal(new[] { "1", "Alice", "08", "INDOENSIA", "6281234567890" }, form.Row(0).Take(5));
-            Assert.Equal(new[] { "2", "Bob", "06", "-", "0812345678" }, form.Row(1).Take(5));
+            Assert.Equal(new[] { "2", "Budi Santoso", "06", "-", "0812345678" }, form.Row(1).Take(5));
             Assert.Equal(new[] { "3", "FF", "FF", "FF", "FF" }, form.Row(2).Take(5));
         }
     }
