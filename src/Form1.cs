@@ -566,21 +566,25 @@ namespace Beta_Tools_V1._1
                 int phonenumofrecord = phonefilesize2 / phonerecordlength2;
                 Num_of_Record_Phonebook_Textbox.TextBoxText = Convert.ToString(phonenumofrecord);
 
-                // These columns follow the order Read_Message_R fills subitems.
+                // These columns follow the order Read_Message_R fills subitems. They are added only
+                // to an empty header, so connecting again or on another tab keeps the columns shown.
                 listView1.Show();
                 listView1.View = View.Details;
                 listView1.FullRowSelect = true;
-                listView1.Columns.Add("Number of Record", 100);
-                listView1.Columns.Add("Type of address of SMSC", 140);
-                listView1.Columns.Add("SMSC number", 120);
-                listView1.Columns.Add("TP-MMS", 100);
-                listView1.Columns.Add("Sender Number", 160);
-                listView1.Columns.Add("TP-PID", 60);
-                listView1.Columns.Add("TP-DCS", 60);
-                listView1.Columns.Add("Date And Time", 140);
-                listView1.Columns.Add("Short Message", 900);
-                listView1.Columns.Add("Length", 50);
-                listView1.Columns.Add("Original Data Receiver from SIM Card", 1700);
+                if (listView1.Columns.Count == 0)
+                {
+                    listView1.Columns.Add("Number of Record", 100);
+                    listView1.Columns.Add("Type of address of SMSC", 140);
+                    listView1.Columns.Add("SMSC number", 120);
+                    listView1.Columns.Add("TP-MMS", 100);
+                    listView1.Columns.Add("Sender Number", 160);
+                    listView1.Columns.Add("TP-PID", 60);
+                    listView1.Columns.Add("TP-DCS", 60);
+                    listView1.Columns.Add("Date And Time", 140);
+                    listView1.Columns.Add("Short Message", 900);
+                    listView1.Columns.Add("Length", 50);
+                    listView1.Columns.Add("Original Data Receiver from SIM Card", 1700);
+                }
 
             }
             catch (Exception)
@@ -641,9 +645,10 @@ namespace Beta_Tools_V1._1
                     item1.SubItems.Add("FF");
                     item1.SubItems.Add("FF");
                     item1.SubItems.Add("FF");
+                    item1.SubItems.Add(outres);
                     listView1.Items.Add(item1);
                 }
-                else if (get3 == 1)
+                else if (get3 == 1 || get3 == 3)
                 {
 
 
@@ -806,7 +811,7 @@ namespace Beta_Tools_V1._1
                     item1.SubItems.Add(outres);
                     listView1.Items.Add(item1);
                 }
-                else if (get3 == 5)
+                else if (get3 == 5 || get3 == 7)
                 {
                     string get1SMSC = " ";
                     for (int z = 2; z <= 3; z++)
@@ -1038,8 +1043,9 @@ namespace Beta_Tools_V1._1
                     string res = outres;
                     // The first two characters are the record status byte. int.Parse accepts the
                     // leading space and reads the digits as decimal, so "00" gives 0 (free), "01"
-                    // gives 1 and "05" gives 5. Only these three values produce a row. Other
-                    // decimal values are passed over, and a byte such as "0A" throws.
+                    // gives 1 and "05" gives 5. Only 0, the received 1 and 3 (read, unread) and
+                    // the sent 5 and 7 (sent, unsent) produce a row. Other decimal values are
+                    // passed over, and a byte such as "0A" throws.
                     string get1 = " ";
                     for (int z = 0; z <= 1; z++)
                     {
@@ -1060,9 +1066,10 @@ namespace Beta_Tools_V1._1
                         item1.SubItems.Add("FF");
                         item1.SubItems.Add("FF");
                         item1.SubItems.Add("FF");
+                        item1.SubItems.Add(outres);
                         listView1.Items.Add(item1);
                     }
-                    else if (get3 == 1)
+                    else if (get3 == 1 || get3 == 3)
                     {
 
 
@@ -1260,7 +1267,7 @@ namespace Beta_Tools_V1._1
                         item1.SubItems.Add(outres);
                         listView1.Items.Add(item1);
                     }
-                    else if (get3 == 5)
+                    else if (get3 == 5 || get3 == 7)
                     {
                         // Status 5 layout: there is no timestamp and no validity field. After the
                         // first octet come one byte at 2L+6..7 that is passed over, then the
@@ -1409,7 +1416,8 @@ namespace Beta_Tools_V1._1
         private void Read_Phonebook_R_Click(object sender, EventArgs e)
         {
             // Reads every record of EF 6F3A and adds one row per record. In both empty and filled
-            // rows the raw response sits at subitem 5, matching the phonebook tab's columns. Any
+            // rows the raw response sits at subitem 5, matching the phonebook tab's columns, and
+            // the record without its status word at subitem 6 for Save_Phonebook_Update. Any
             // exception ends the loop with "Cek Reader".
             try
             {
@@ -1477,7 +1485,7 @@ namespace Beta_Tools_V1._1
                     int numberLengthFilled = numberLength * 2;
 
                     // FF in the length byte marks an unused record. Its row gets FF in every
-                    // column except the raw response.
+                    // column except the raw response and the record.
                     if (extensionNameText == "FF")
                     {
                         ListViewItem emptyItem = new ListViewItem(i.ToString());
@@ -1486,7 +1494,7 @@ namespace Beta_Tools_V1._1
                         emptyItem.SubItems.Add("FF");
                         emptyItem.SubItems.Add("FF");
                         emptyItem.SubItems.Add(resPhonebook);
-                        emptyItem.SubItems.Add("FF");
+                        emptyItem.SubItems.Add(resPhonebook.Substring(0, cleanData));
                         listView1.Items.Add(emptyItem);
                     }
                     else
@@ -1624,6 +1632,7 @@ namespace Beta_Tools_V1._1
                         item1.SubItems.Add(xd);
                         item1.SubItems.Add(numberText2);
                         item1.SubItems.Add(resPhonebook);
+                        item1.SubItems.Add(resPhonebook.Substring(0, cleanData));
                         listView1.Items.Add(item1);
                     }
                     i = i + 1;
@@ -2015,7 +2024,7 @@ namespace Beta_Tools_V1._1
 
         private void Smartfren_Click(object sender, EventArgs e)
         {
-            Data_Label_SMSC.Text = " Smartfren;+628811223344 ";
+            Data_Label_SMSC.Text = " Smartfren;+628811223344";
         }
 
         private void Axis_Click(object sender, EventArgs e)
@@ -2029,8 +2038,13 @@ namespace Beta_Tools_V1._1
             // Builds one EF 6F3C record as hex and adds it as a list row; nothing is sent. Subitem
             // 10 holds the record that Save_Message_Update writes. Data_Label_SMSC must hold
             // "name;+digits", as the SMSC menu buttons set it; its initial text has no ';', so
-            // Fekker[1] throws.
+            // the user is asked to choose an SMSC first.
             string[] Fekker = Data_Label_SMSC.Text.Split(';');
+            if (Fekker.Length < 2)
+            {
+                MessageBox.Show("Choose SMSC");
+                return;
+            }
             string SmscNumber = Fekker[1];
             string SmscCodeBase = "";
 
@@ -2208,11 +2222,11 @@ namespace Beta_Tools_V1._1
                 sendLen2 = "0" + sendLen2;
             }
 
-            // Timestamp digits are picked by position from DateTime.Now.ToString(), whose layout
-            // follows the current culture. Positions 0–1, 3–4, 8–9, 11–12, 14–15 and 17–18 assume
-            // dd/MM/yyyy HH:mm:ss. Each pair is written reversed for semi-octet order, and the
-            // constant "07" closes the seven-byte stamp.
-            string getDateFormat = System.DateTime.Now.ToString();
+            // Timestamp digits are picked by position from the current time written as
+            // dd/MM/yyyy HH:mm:ss, whatever the culture: positions 0–1, 3–4, 8–9, 11–12, 14–15 and
+            // 17–18. Each pair is written reversed for semi-octet order, and the constant "07"
+            // closes the seven-byte stamp.
+            string getDateFormat = System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
             int getDateFormatLbengLength = getDateFormat.Length;
 
             // Service centre time stamp built from the current date and time, semi-octet swapped
@@ -2354,8 +2368,9 @@ namespace Beta_Tools_V1._1
         {
             // Writes an update script: RST(), then selects of MF, DF 7F10 and EF 6F3C, then one
             // UPDATE RECORD (A0DC, absolute mode 04) per list row. Rows are numbered from 1 in
-            // list order, and each row's subitem 10 is appended as the data, so every row needs
-            // eleven subitems. The record length comes from the text box, not from the row.
+            // list order, and the first record-length bytes of each row's subitem 10 are appended
+            // as the data, which leaves out the status word of a row read from the card. Every
+            // row needs eleven subitems. The record length comes from the text box, not the row.
             int i = 1;
             int to = Convert.ToInt16(Num_of_Record_SMS_Textbox.TextBoxText);
             int length = int.Parse(Length_of_Record_SMS_Textbox.TextBoxText);
@@ -2382,7 +2397,7 @@ namespace Beta_Tools_V1._1
                                 // The record number is list position plus one in two hex digits;
                                 // it stays one byte only up to 255 rows.
                                 string x = "A0DC" + i.ToString("X2") + "04" + hex;
-                                tw.WriteLine(x + item.SubItems[10].Text);
+                                tw.WriteLine(x + item.SubItems[10].Text.Substring(0, length * 2));
                                 i++;
                             }
                             break;
@@ -2544,10 +2559,10 @@ namespace Beta_Tools_V1._1
                             label3.Text = lineCount + "/" + data.Count();
                             label3.Refresh();
                             // Each trace line begins with a 27-character prefix that is cut off. A
-                            // shorter line throws, and since the catch only writes to the console,
-                            // the rest of the file is dropped. Lines with fewer than 5 characters
-                            // left are passed over so the Substring(0, 5) tests cannot throw.
-                            string res = line.Remove(0, 27);
+                            // shorter line, such as a blank one, leaves nothing. Lines with fewer
+                            // than 5 characters left are passed over so the Substring(0, 5) tests
+                            // cannot throw.
+                            string res = line.Length < 27 ? "" : line.Remove(0, 27);
                             if (res.Length < 5) continue;
                             // The two flags form a small state machine across lines. Commands that
                             // carry data (D6, DC, 88, 10, C2, 14) set cekFormatTxT. The next line

@@ -39,12 +39,13 @@ public class CompareTappingTests
     }
 
     [Fact]
-    public void TraceWithShortLineKeepsWhatCameBefore()
+    public void TraceWithBlankLineKeepsTheRest()
     {
         using (Form1 form = Driver.Open())
         {
             form.Answering("Open_File_Compare_Tappping_Click", TraceFile("A0 A4 00 00 02", "3F 00", "9F 16", "", "A0 B2 01 04 1C"));
-            Assert.Equal("I: A0 A4 00 00 02 3F 00\nO: 9F 16\n", form.Pane(1));
+            Assert.Equal("I: A0 A4 00 00 02 3F 00\nO: 9F 16\nI: A0 B2 01 04 1C\n", form.Pane(1));
+            Assert.Equal(form.Pane(1), File.ReadAllText("File A.txt"));
         }
     }
 

@@ -21,7 +21,7 @@ static class Driver
 {
     const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-    /// <summary>Form1 as Program creates it, shown, in the culture of the README's start command.</summary>
+    /// <summary>Form1 as Program creates it, shown, in the en-GB culture.</summary>
     public static Form1 Open()
     {
         Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");

@@ -1,6 +1,9 @@
+using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Beta_Tools_V1._1;
 using Xunit;
@@ -29,6 +32,14 @@ public class MessageTests
             Assert.Equal(new[] { "1", "91", "6281100000", "Not Found", "6281234567890", "00", "00", "15/12/26  09:30:00", "hellohello", "10" }, row.Take(10));
             Assert.StartsWith("0106", row[10]);
             Assert.Equal(new[] { "3", "FF", "FF" }, form.Row(2).Take(3));
+
+            // An unread received (03) and an unsent (07) record read as the read and sent ones.
+            string[] sent = form.Row(1);
+            form.Get<RichTextBox>("richTextBox1").Text = "A0DC0304B003" + row[10].Substring(2, 350) + "\nA0DC0404B007" + sent[10].Substring(2, 350);
+            form.Run("Upload_Message_Click");
+            form.Run("Read_Message_R_Click");
+            Assert.Equal(row.Skip(1).Take(9), form.Row(7).Skip(1).Take(9));
+            Assert.Equal(sent.Skip(1).Take(9), form.Row(8).Skip(1).Take(9));
         }
     }
 
@@ -134,11 +145,19 @@ public class MessageTests
     {
         using (Form1 form = Driver.Connected())
         {
+            Assert.Equal(new[] { "Choose SMSC" }, form.Answering("Update_Message_Add_Click"));
+            Assert.Empty(form.List().Items);
+
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             AddMessage(form, "6281234567890", "hellohello");
             string record = form.Row(0)[10];
             Assert.Equal(352, record.Length);
-            Assert.StartsWith(Record1Start, record);
+            Assert.StartsWith(Record1Start + Regex.Replace(DateTime.Now.ToString("yyMMdd"), "(.)(.)", "$2$1"), record);
             Assert.Matches("^" + Record1Start + @"\d{12}07" + "0AE8329BFD4697D9EC37F+$", record);
+
+            form.Run("Smartfren_Click");
+            form.Run("Update_Message_Add_Click");
+            Assert.StartsWith("010791268811223344040D", form.Row(1)[10]);
         }
     }
 
@@ -188,6 +207,14 @@ public class MessageTests
             Assert.Equal("Call me back soon", row[8]);
             Assert.Equal("17", row[9]);
             Assert.Matches(@"^\d\d/\d\d/\d\d  \d\d:\d\d:\d\d$", row[7]);
+
+            // The rows read from the card, free ones included, go back less the first.
+            form.List().Items[0].Selected = true;
+            form.Run("Delete_Message_Update_Click");
+            form.SaveAndUpload("Save_Message_Update_Click", "Upload_Message_Click", "Message");
+            form.Run("Read_Message_R_Click");
+            Assert.Equal("Meeting at 9", form.Row(0)[8]);
+            Assert.Equal("FF", form.Row(1)[8]);
         }
     }
 }

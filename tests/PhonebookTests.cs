@@ -98,6 +98,14 @@ public class PhonebookTests
             Assert.Equal(new[] { "1", "Carol", "06", "INDOENSIA", "6287654321" }, form.Row(0).Take(5));
             Assert.Equal(new[] { "2", "Dan", "06", "-", "0211234567" }, form.Row(1).Take(5));
             Assert.Equal("FF", form.Row(2)[1]);
+
+            // The rows read from the card, free ones included, go back less the first.
+            form.List().Items[0].Selected = true;
+            form.Run("Delete_Phonebook_Update_Click");
+            form.SaveAndUpload("Save_Phonebook_Update_Click", "Upload_phonebook_Click", "Phonebook");
+            form.Run("Read_Phonebook_R_Click");
+            Assert.Equal("Dan", form.Row(0)[1]);
+            Assert.Equal("FF", form.Row(1)[1]);
         }
     }
 }
