@@ -1035,12 +1035,10 @@ namespace Beta_Tools_V1._1
                     // READ RECORD: class A0, INS B2, P1 the record number, P2 04 for absolute
                     // addressing, then the record length as the expected length. X2 keeps the
                     // record number to one byte for records 1 to 255.
-                    string resrecord = "A0B2" + rs.ToString("X2") + "04" + hex;
+                    string apduReadRecord = "A0B2" + rs.ToString("X2") + "04" + hex;
 
-                    string resrecord2 = resrecord;
-                    String outres = "";
-                    pcsc.SendAPDU(resrecord2, ref outres);
-                    string res = outres;
+                    String res = "";
+                    pcsc.SendAPDU(apduReadRecord, ref res);
                     // The first two characters are the record status byte. int.Parse accepts the
                     // leading space and reads the digits as decimal, so "00" gives 0 (free), "01"
                     // gives 1 and "05" gives 5. Only 0, the received 1 and 3 (read, unread) and
@@ -1051,8 +1049,7 @@ namespace Beta_Tools_V1._1
                     {
                         get1 += res[z];
                     }
-                    string get2 = get1;
-                    int get3 = int.Parse(get2);
+                    int get3 = int.Parse(get1);
                     if (get3 == 0)
                     {
                         ListViewItem item1 = new ListViewItem(rs.ToString());
@@ -1066,7 +1063,7 @@ namespace Beta_Tools_V1._1
                         item1.SubItems.Add("FF");
                         item1.SubItems.Add("FF");
                         item1.SubItems.Add("FF");
-                        item1.SubItems.Add(outres);
+                        item1.SubItems.Add(res);
                         listView1.Items.Add(item1);
                     }
                     else if (get3 == 1 || get3 == 3)
@@ -1082,14 +1079,12 @@ namespace Beta_Tools_V1._1
                         {
                             get1SMSC += res[z];
                         }
-                        string get2SMSC = get1SMSC;
-                        int get3SMSC = int.Parse(get2SMSC);
+                        int get3SMSC = int.Parse(get1SMSC);
                         string smscNumberText = "";
                         for (int x = 4; x <= get3SMSC * 2 + 4; x++)
                         {
                             smscNumberText += res[x];
                         }
-                        string smscNumberText2 = smscNumberText;
 
                         string smscaType = "";
                         // Characters 4–5 are the SMSC type of address, which goes in the second
@@ -1098,16 +1093,14 @@ namespace Beta_Tools_V1._1
                         {
                             smscaType += res[x];
                         }
-                        string smscAType2 = smscaType;
 
-                        string senderNumberText = "";
+                        string smscDigitsText = "";
                         // Characters 6 to 2L+3 are the SMSC digits in swapped semi-octets. They
                         // are swapped back and their trailing F trimmed before display.
-                        for (int x = 6; x <= get3SMSC * 2 + 3; x++)		   //Sender Number
+                        for (int x = 6; x <= get3SMSC * 2 + 3; x++)		   //SMSC number
                         {
-                            senderNumberText += res[x];
+                            smscDigitsText += res[x];
                         }
-                        string senderNumberText2 = senderNumberText;
 
 
                         string TP_MMSText = "";
@@ -1118,17 +1111,15 @@ namespace Beta_Tools_V1._1
                         {
                             TP_MMSText += res[x];
                         }
-                        string TP_MMSText2 = TP_MMSText;
-                        string bin = hex2bin(TP_MMSText2);
+                        string bin = hex2bin(TP_MMSText);
 
                         string SMS_DELIVER = "SMS DELIVER";
                         string SMS_SUBMIT = "SMS SUBMIT";
                         string Reserved = "Reserved";
 
-                        string bin2 = bin;
                         string bin3 = "";
 
-                        switch (bin2)
+                        switch (bin)
                         {
                             case "00000000":
                                 bin3 = SMS_DELIVER;
@@ -1148,123 +1139,116 @@ namespace Beta_Tools_V1._1
                         }
 
 
-                        string tppid_text = "";
+                        string senderLengthText = "";
                         // The byte after the first octet is read as a hex digit count. It then
                         // serves as the length of the digit slice below. The count is made even so
                         // the slice covers whole semi-octet bytes: 0B becomes 12 characters.
                         for (int x = get3SMSC * 2 + 6; x <= get3SMSC * 2 + 7; x++)
                         {
-                            tppid_text += res[x];
+                            senderLengthText += res[x];
                         }
-                        string tppid_text2 = tppid_text;
-                        string conv = HexToDecimal(tppid_text2);
+                        string conv = HexToDecimal(senderLengthText);
 
-                        int ololi = Convert.ToInt16(conv);
-                        if (ololi % 2 == 1)			// round an odd digit count up to an even one
+                        int senderLength = Convert.ToInt16(conv);
+                        if (senderLength % 2 == 1)			// round an odd digit count up to an even one
                         {
-                            ololi = ololi + 1;
+                            senderLength = senderLength + 1;
                         }
 
-                        string tpdsc_text = "";
+                        string senderTypeText = "";
                         for (int x = get3SMSC * 2 + 8; x <= get3SMSC * 2 + 8 + 1; x++)
                         {
-                            tpdsc_text += res[x];
+                            senderTypeText += res[x];
                         }
-                        string tpdsc_text2 = tpdsc_text;
 
-                        string timervalid_text = "";
+                        string senderNumberText = "";
                         // The digits start two characters past the count byte. With the count at
                         // 2L+6 and 12 characters, they run from 2L+10 to 2L+21. After swapping and
                         // F trimming they fill the fifth column.
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + ololi - 1; x++)
+                        for (int x = get3SMSC * 2 + 8 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1; x++)
                         {
-                            timervalid_text += res[x];
+                            senderNumberText += res[x];
                         }
-                        string timervalid_text2 = StringSwap2(timervalid_text);
+                        string senderNumberText2 = StringSwap2(senderNumberText);
 
-                        string dataijuk_text = "";
-                        // The next two fields are one byte (two characters) each, dataijuk_text
-                        // and then time_stamp_text. They go to the sixth and seventh columns
+                        string pidText = "";
+                        // The next two fields are one byte (two characters) each, pidText
+                        // and then dcsText. They go to the sixth and seventh columns
                         // unconverted.
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + ololi - 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + ololi - 1 + 1 + 1; x++)
+                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1; x++)
                         {
-                            dataijuk_text += res[x];
+                            pidText += res[x];
                         }
-                        string dataijuk_text2 = dataijuk_text;
 
-                        string time_stamp_text = "";
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + ololi - 1 + 1 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + ololi - 1 + 1 + 1 + 1 + 1; x++)
+                        string dcsText = "";
+                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1; x++)
                         {
-                            time_stamp_text += res[x];
+                            dcsText += res[x];
                         }
-                        string time_stamp_text2 = time_stamp_text;
 
-                        string close_text = "";
+                        string timestampText = "";
                         // The next 14 characters are a seven-byte timestamp in swapped
                         // semi-octets. After StringSwap2 they read YYMMDDhhmmss followed by one
                         // more byte. The code rebuilds them as DD/MM/YY hh:mm:ss and leaves that
                         // last byte out.
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + ololi - 1 + 1 + 1 + 1 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + ololi - 1 + 1 + 1 + 1 + 1 + 14; x++)
+                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14; x++)
                         {
-                            close_text += res[x];
+                            timestampText += res[x];
                         }
-                        string close_text2 = StringSwap2(close_text);
-                        string year = close_text2[4].ToString() + close_text2[5].ToString() + "/" + close_text2[2].ToString() + close_text2[3].ToString() + "/" + close_text2[0].ToString() + close_text2[1].ToString();
-                        string time = close_text2[6].ToString() + close_text2[7].ToString() + ":" + close_text2[8].ToString() + close_text2[9].ToString() + ":" + close_text2[10].ToString() + close_text2[11].ToString();
-                        string datetime = year + "  " + time;
+                        string timestampText2 = StringSwap2(timestampText);
+                        string date = timestampText2[4].ToString() + timestampText2[5].ToString() + "/" + timestampText2[2].ToString() + timestampText2[3].ToString() + "/" + timestampText2[0].ToString() + timestampText2[1].ToString();
+                        string time = timestampText2[6].ToString() + timestampText2[7].ToString() + ":" + timestampText2[8].ToString() + timestampText2[9].ToString() + ":" + timestampText2[10].ToString() + timestampText2[11].ToString();
+                        string datetime = date + "  " + time;
 
 
                         string udl_text = "";
-                        // UDL sits right after the timestamp, at 2L+ololi+28, and counts septets
-                        // rather than bytes.
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + ololi - 1 + 1 + 1 + 1 + 1 + 14 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + ololi - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1; x++)
+                        // UDL sits right after the timestamp, at 2L+senderLength+28, and counts
+                        // septets rather than bytes.
+                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1; x++)
                         {
                             udl_text += res[x];
                         }
-                        string udl_text2 = udl_text;
                         int udl = HexadecimalToDecimal(udl_text);
                         string udl2 = udl.ToString();
 
                         // Packed 7-bit text takes UDL − UDL/8 bytes (integer division), which
                         // equals ceil(7×UDL/8). With UDL = 10 that is 10 − 1 = 9 bytes, or 18
-                        // characters, so the slice below runs from 2L+ololi+30 to 2L+ololi+47.
+                        // characters, so the slice below runs from 2L+senderLength+30 to
+                        // 2L+senderLength+47.
                         int byteToEncode = udl / 8;
                         byteToEncode = byteToEncode * 2;
 
                         string message_text = "";
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + ololi - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + ololi - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1 + udl * 2 - byteToEncode; x++)
+                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1 + udl * 2 - byteToEncode; x++)
                         {
                             message_text += res[x];
                         }
-                        string message_text2 = message_text;
                         // The slice is turned into bytes and unpacked by PduBitPacker. HEX2ASCII
                         // then makes each unpacked byte one character.
-                        byte[] messageBytes = PduBitPackerDemo.PduBitPacker.ConvertHexToBytes(message_text2);
+                        byte[] messageBytes = PduBitPackerDemo.PduBitPacker.ConvertHexToBytes(message_text);
                         byte[] unpackedBytes = PduBitPackerDemo.PduBitPacker.UnpackBytes(messageBytes);
                         string unpackedHex = PduBitPackerDemo.PduBitPacker.ConvertBytesToHex(unpackedBytes);
-                        string message_text4 = HEX2ASCII(unpackedHex);
+                        string messageText = HEX2ASCII(unpackedHex);
 
                         // Trailing F are filler nibbles; trimming them after the swap leaves only
                         // the digits.
-                        char[] MyChar = { 'F' };
-                        timervalid_text2 = timervalid_text2.TrimEnd(MyChar);
-                        senderNumberText = StringSwap2(senderNumberText);
-                        char[] MyChar2 = { 'F' };
-                        senderNumberText = senderNumberText.TrimEnd(MyChar2);
+                        senderNumberText2 = senderNumberText2.TrimEnd('F');
+                        smscDigitsText = StringSwap2(smscDigitsText);
+                        smscDigitsText = smscDigitsText.TrimEnd('F');
 
                         // Subitem order follows the message columns; index 10 holds the raw
                         // response as received.
                         ListViewItem item1 = new ListViewItem(rs.ToString());
-                        item1.SubItems.Add(smscAType2);
-                        item1.SubItems.Add(senderNumberText);
+                        item1.SubItems.Add(smscaType);
+                        item1.SubItems.Add(smscDigitsText);
                         item1.SubItems.Add(bin3);
-                        item1.SubItems.Add(timervalid_text2);
-                        item1.SubItems.Add(dataijuk_text2);
-                        item1.SubItems.Add(time_stamp_text2);
+                        item1.SubItems.Add(senderNumberText2);
+                        item1.SubItems.Add(pidText);
+                        item1.SubItems.Add(dcsText);
                         item1.SubItems.Add(datetime);
-                        item1.SubItems.Add(message_text4);
+                        item1.SubItems.Add(messageText);
                         item1.SubItems.Add(udl2);
-                        item1.SubItems.Add(outres);
+                        item1.SubItems.Add(res);
                         listView1.Items.Add(item1);
                     }
                     else if (get3 == 5 || get3 == 7)
@@ -1286,10 +1270,10 @@ namespace Beta_Tools_V1._1
                             smscaType += res[x];
                         }
 
-                        string senderNumberText = "";
+                        string smscDigitsText = "";
                         for (int x = 6; x <= get3SMSC * 2 + 3; x++)
                         {
-                            senderNumberText += res[x];
+                            smscDigitsText += res[x];
                         }
 
                         string TP_MMSText = "";
@@ -1378,16 +1362,16 @@ namespace Beta_Tools_V1._1
                         byte[] messageBytes = PduBitPackerDemo.PduBitPacker.ConvertHexToBytes(message_text);
                         byte[] unpackedBytes = PduBitPackerDemo.PduBitPacker.UnpackBytes(messageBytes);
                         string unpackedHex = PduBitPackerDemo.PduBitPacker.ConvertBytesToHex(unpackedBytes);
-                        string message_text4 = HEX2ASCII(unpackedHex);
+                        string messageText = HEX2ASCII(unpackedHex);
 
                         destNumberText2 = destNumberText2.TrimEnd('F');
-                        int messageLength = message_text4.Length;
+                        int messageLength = messageText.Length;
 
                         ListViewItem item1 = new ListViewItem(rs.ToString());
                         item1.SubItems.Add(smscaType);
                         // The SMSC digits at 6 to 2L+3 are shown swapped, but unlike the status 1
                         // branch their trailing F is kept.
-                        item1.SubItems.Add(StringSwap2(senderNumberText));
+                        item1.SubItems.Add(StringSwap2(smscDigitsText));
                         item1.SubItems.Add(bin3);
                         item1.SubItems.Add(destNumberText2);
                         item1.SubItems.Add(pidText);
@@ -1395,9 +1379,9 @@ namespace Beta_Tools_V1._1
                         // This layout has no timestamp, so the date column gets the constant text
                         // "Relative".
                         item1.SubItems.Add("Relative");
-                        item1.SubItems.Add(message_text4);
+                        item1.SubItems.Add(messageText);
                         item1.SubItems.Add(messageLength.ToString());
-                        item1.SubItems.Add(outres);
+                        item1.SubItems.Add(res);
                         listView1.Items.Add(item1);
                     }
 
