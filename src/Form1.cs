@@ -1679,10 +1679,10 @@ namespace Beta_Tools_V1._1
             // Builds one EF 6F3A record as hex and adds it as a list row; nothing is sent to the
             // card. Subitem 6 holds the record that Save_Phonebook_Update writes. This needs the
             // phonebook record length from Connect and at least two digits in the number box.
-            string dropNumberText = Number_phonebook_U.TextBoxText;
+            string numberText = Number_phonebook_U.TextBoxText;
 
-            int dropNumberLength = dropNumberText.Length;
-            string numLengthHex = dropNumberLength.ToString("X");
+            int numberLength = numberText.Length;
+            string numLengthHex = numberLength.ToString("X");
 
             // The name is UTF-8 encoded, so a non-ASCII character takes two or more bytes of the
             // name field.
@@ -1699,27 +1699,25 @@ namespace Beta_Tools_V1._1
             int recordLengthUn = recordLength * 2;
             // The name field is padded with F to recordLength×2 − 28 characters in total. With a
             // 28-byte record the field is 28 characters, so "Bob" gives 6 characters of name and
-            // 22 F. pppp has 74 entries, so padding past 74 characters throws.
+            // 22 F. nameFiller has 74 entries, so padding past 74 characters throws.
             int property2 = recordLengthUn - 28 - getNameHexLength;
-            
-            string NumberLength = Number_phonebook_U.TextBoxText;
-            int getNumberLength = NumberLength.Length;
+
+            int getNumberLength = numberText.Length;
             int getNumberEx = 28 - getNumberLength;
             string getNumberEx2 = getNumberEx.ToString();
             string getCCode = "";
             
             for (int i = 0; i <= 1; i++)
             {
-                getCCode += NumberLength[i].ToString();
+                getCCode += numberText[i].ToString();
             }
-            string getCCode2 = getCCode;
 
             string ccodeName = "";
             string ccodeNumberWey = "";
             // The first two digits choose the type-of-number byte: 91 for the listed country
             // codes, 80 otherwise. The reader's table shows 91 as international/ISDN and 80 as
             // unknown/unknown.
-            switch (getCCode2)
+            switch (getCCode)
             {
                 case "60":
                     ccodeName = "MALAYSIA";
@@ -1763,14 +1761,13 @@ namespace Beta_Tools_V1._1
 
 
             string withoutCode = "";
-            for (int i = 0; i <= (dropNumberLength - 1); i++)
+            for (int i = 0; i <= (numberLength - 1); i++)
             {
-                withoutCode += NumberLength[i].ToString();
+                withoutCode += numberText[i].ToString();
 
             }
-            string withoutCode2 = withoutCode;
 
-            string[] pppp = new string[] {
+            string[] nameFiller = new string[] {
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
@@ -1779,10 +1776,9 @@ namespace Beta_Tools_V1._1
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F" };
-            string[] pppp2 = pppp;
 
 
-            string[] pppp3 = new string[] {
+            string[] numberFiller = new string[] {
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
@@ -1791,64 +1787,62 @@ namespace Beta_Tools_V1._1
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F" };
-            string[] pppp4 = pppp3;
 
-            string lol = " ";
+            string namePadding = " ";
             for (int cv = 0; cv <= (property2 - 1); cv++)
             {
-                lol += pppp2[cv];
+                namePadding += nameFiller[cv];
             }
-            string lol2 = lol;
 
-            string bagai = getNameHex + lol2;
+            string nameField = getNameHex + namePadding;
 
-            string nega = withoutCode2;
+            string numberDigits = withoutCode;
 
-            int gao = NumberLength.Length;
+            int digitCount = numberText.Length;
 
             // An odd digit count gets an F so the digits fill whole bytes. StringSwap2 then puts
             // each pair in semi-octet order: "1234567" becomes "1234567F" and then "214365F7", so
-            // hito = 4 bytes.
-            if (gao % 2 == 1)
+            // numberByteCount = 4 bytes.
+            if (digitCount % 2 == 1)
             {
-                nega = nega + 'F';
+                numberDigits = numberDigits + 'F';
             }
 
-            nega = StringSwap2(nega);
+            numberDigits = StringSwap2(numberDigits);
 
-            int hito = nega.Length / 2;
+            int numberByteCount = numberDigits.Length / 2;
 
-            string kami = " ";
-            // The F padding after the digits is (14 − hito)×2 − 4 characters. For up to 12 digit
-            // bytes, digits plus padding always total 24 characters (12 bytes). With hito = 4 that
-            // is 16 F.
-            for (int cv = 0; cv <= ((14 - hito) * 2 - 5); cv++)
+            string numberPadding = " ";
+            // The F padding after the digits is (14 − numberByteCount)×2 − 4 characters. For up to
+            // 12 digit bytes, digits plus padding always total 24 characters (12 bytes). With
+            // numberByteCount = 4 that is 16 F.
+            for (int cv = 0; cv <= ((14 - numberByteCount) * 2 - 5); cv++)
             {
-                kami += pppp4[cv];
+                numberPadding += numberFiller[cv];
             }
-            string kami2 = kami;
 
-            string kamipapa = nega + kami2;
-            // The length byte is the digit bytes plus 1 for the type byte. kamipapa.Length −
-            // kami2.Length equals nega.Length, so with 4 bytes the result is (8 + 1)/2 + 1 = 5,
-            // written "05". The "0" prefix widens a one-digit hex value to a full byte.
-            int kamipapa2 = (kamipapa.Length - kami2.Length + 1) / 2 + 1;
+            string numberField = numberDigits + numberPadding;
+            // The length byte is the digit bytes plus 1 for the type byte. numberField.Length −
+            // numberPadding.Length equals numberDigits.Length, so with 4 bytes the result is
+            // (8 + 1)/2 + 1 = 5, written "05". The "0" prefix widens a one-digit hex value to a full
+            // byte.
+            int lengthByte = (numberField.Length - numberPadding.Length + 1) / 2 + 1;
 
-            string shamof = "0" + DecimalToHex(kamipapa2);
-            string Sepulsa = bagai + shamof + ccodeNumberWey + kamipapa;
-            // The " " seeds of lol and kami end up inside the string, and removing all whitespace
-            // here takes them out. The record is the name field, then the length byte, the type
-            // byte, and 24 characters of digits and F.
-            string hahah = Regex.Replace(Sepulsa, @"\s", "");
+            string lengthByteHex = "0" + DecimalToHex(lengthByte);
+            string recordText = nameField + lengthByteHex + ccodeNumberWey + numberField;
+            // The " " seeds of namePadding and numberPadding end up inside the string, and removing
+            // all whitespace here takes them out. The record is the name field, then the length
+            // byte, the type byte, and 24 characters of digits and F.
+            string record = Regex.Replace(recordText, @"\s", "");
 
             ListViewItem item1 = new ListViewItem("");
 
             item1.SubItems.Add(Name_Phonebook_U.TextBoxText);
-            item1.SubItems.Add(shamof);
+            item1.SubItems.Add(lengthByteHex);
             item1.SubItems.Add(ccodeNumberWey);
             item1.SubItems.Add(ccodeName);
-            item1.SubItems.Add(StringSwap2(nega));
-            item1.SubItems.Add(hahah);
+            item1.SubItems.Add(StringSwap2(numberDigits));
+            item1.SubItems.Add(record);
 
 
 
