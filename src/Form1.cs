@@ -2017,29 +2017,27 @@ namespace Beta_Tools_V1._1
             // 10 holds the record that Save_Message_Update writes. Data_Label_SMSC must hold
             // "name;+digits", as the SMSC menu buttons set it; its initial text has no ';', so
             // the user is asked to choose an SMSC first.
-            string[] Fekker = Data_Label_SMSC.Text.Split(';');
-            if (Fekker.Length < 2)
+            string[] smscParts = Data_Label_SMSC.Text.Split(';');
+            if (smscParts.Length < 2)
             {
                 MessageBox.Show("Choose SMSC");
                 return;
             }
-            string SmscNumber = Fekker[1];
-            string SmscCodeBase = "";
+            string SmscNumber = smscParts[1];
+            string SmscCode = "";
 
             // Characters 1–2 follow the '+' and form the country code. They choose the type byte
             // the same way the phonebook builder does.
             for (int x = 1; x <= 2; x++)
             {
-                SmscCodeBase += SmscNumber[x].ToString();
+                SmscCode += SmscNumber[x].ToString();
             }
 
-            string SmscCode = SmscCodeBase;
-            string SmscCode1_1 = SmscCode;
 
             string SmscText = "";
             string SmscCodeNumberName = "";
 
-            switch (SmscCode1_1)
+            switch (SmscCode)
             {
                 case "60":
                     SmscText = "MALAYSIA";
@@ -2080,8 +2078,6 @@ namespace Beta_Tools_V1._1
 
             }
 
-            string blank;
-            blank = SmscNumber;
             int SmscNumberLength = SmscNumber.Length;
             string SmscWithZero = "";
             // From index 3 on are the digits after the country code. They are padded to even
@@ -2089,13 +2085,12 @@ namespace Beta_Tools_V1._1
             // thus holds the whole number in semi-octet order.
             for (int x = 3; x <= (SmscNumber.Length - 1); x++)
             {
-                SmscWithZero += blank[x].ToString();
+                SmscWithZero += SmscNumber[x].ToString();
             }
-            string nyobaLagi = SmscWithZero;
 
-            int nyobaLagiLength = nyobaLagi.Length;
+            int smscDigitCount = SmscWithZero.Length;
 
-            if (nyobaLagiLength % 2 == 1)
+            if (smscDigitCount % 2 == 1)
             {
                 SmscWithZero = SmscWithZero + "F";
             }
@@ -2103,19 +2098,19 @@ namespace Beta_Tools_V1._1
             SmscWithZero = StringSwap2(SmscWithZero);
 
             string scaFinish = StringSwap2(SmscCode) + SmscWithZero;
-            // fishFull is the address length in bytes, and fishPlus adds one for the
+            // smscByteCount is the address length in bytes, and smscLength adds one for the
             // type-of-address byte. With 12 digits after '+', that is 6 bytes, written "06", which
             // becomes 7, written "07".
-            int fishFull = scaFinish.Length / 2;
-            string fishDum = DecimalToHex(fishFull);
+            int smscByteCount = scaFinish.Length / 2;
+            string smscByteCountHex = DecimalToHex(smscByteCount);
 
-            if (fishDum.Length == 1)
+            if (smscByteCountHex.Length == 1)
             {
-                fishDum = "0" + fishDum;
+                smscByteCountHex = "0" + smscByteCountHex;
             }
 
-            int fishPlus = Convert.ToInt16(fishDum) + 1;
-            string fishPlusNow = "0" + fishPlus.ToString();
+            int smscLength = Convert.ToInt16(smscByteCountHex) + 1;
+            string smscLengthHex = "0" + smscLength.ToString();
 
 
             int SenderTextLength = Sender_Message_U.TextBoxText.Length;
@@ -2127,21 +2122,19 @@ namespace Beta_Tools_V1._1
             {
                 SenderText = SenderText + "F";
             }
-            int SenderTextLength22 = SenderText.Length;
+            int paddedSenderLength = SenderText.Length;
 
-            string SenderCount = "";
+            string senderCountryCode = "";
             for (int x = 0; x <= 1; x++)
             {
-                SenderCount += SenderText[x].ToString();
+                senderCountryCode += SenderText[x].ToString();
             }
-            string getSenderHex = SenderCount;
-            string getSenderHex1_1 = getSenderHex;
 
 
             string SenderNumberCode1 = "";
             string SenderNumberCode2 = "";
 
-            switch (getSenderHex1_1)
+            switch (senderCountryCode)
             {
                 case "60":
                     SenderNumberCode1 = "MALAYSIA";
@@ -2183,7 +2176,7 @@ namespace Beta_Tools_V1._1
             }
 
             string getSender = "";
-            for (int x = 0; x <= (SenderTextLength22 - 1); x++)
+            for (int x = 0; x <= (paddedSenderLength - 1); x++)
             {
                 getSender += SenderText[x].ToString();
             }
@@ -2192,12 +2185,11 @@ namespace Beta_Tools_V1._1
 
             // The sender length counts digits, not bytes, so the unpadded length is used: 11
             // digits give "0B".
-            int sendLen = SenderTextLength;
-            string sendLen2 = DecimalToHex(sendLen);
+            string senderLengthHex = DecimalToHex(SenderTextLength);
 
-            if (sendLen2.Length == 1)
+            if (senderLengthHex.Length == 1)
             {
-                sendLen2 = "0" + sendLen2;
+                senderLengthHex = "0" + senderLengthHex;
             }
 
             // Timestamp digits are picked by position from the current time written as
@@ -2205,47 +2197,47 @@ namespace Beta_Tools_V1._1
             // 17–18. Each pair is written reversed for semi-octet order, and the constant "07"
             // closes the seven-byte stamp.
             string getDateFormat = System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
-            int getDateFormatLbengLength = getDateFormat.Length;
+            int getDateFormatLength = getDateFormat.Length;
 
             // Service centre time stamp built from the current date and time, semi-octet swapped
             string monthDate = getDateFormat[9].ToString() + getDateFormat[8].ToString() + getDateFormat[4].ToString() + getDateFormat[3].ToString() + getDateFormat[1].ToString() + getDateFormat[0].ToString();
             string hourDate = getDateFormat[12].ToString() + getDateFormat[11].ToString() + getDateFormat[15].ToString() + getDateFormat[14].ToString() + getDateFormat[18].ToString() + getDateFormat[17].ToString();
             string generateDate = monthDate + hourDate + "07";
 
-            string pidYa = "00";
+            string pid = "00";
             string dcsIndosat = "00";
 
-            string data_replace = Write_Message_U.TextBoxText;
+            string messageText = Write_Message_U.TextBoxText;
 
             // UDL is the character count, one septet per character. The text passes through
             // Encoding.ASCII before packing, which replaces non-ASCII characters with '?'.
-            int TextHIBBOM = data_replace.Length;
+            int udl = messageText.Length;
 
-            string TextHIBBOM2 = DecimalToHex(TextHIBBOM);
+            string udlHex = DecimalToHex(udl);
 
-            if (TextHIBBOM2.Length == 1)
+            if (udlHex.Length == 1)
             {
-                TextHIBBOM2 = "0" + TextHIBBOM2;
+                udlHex = "0" + udlHex;
             }
 
             byte[] byteArray = Encoding.ASCII.GetBytes(Write_Message_U.TextBoxText);
             byte[] PackBytes = PduBitPackerDemo.PduBitPacker.PackBytes(byteArray);
-            string plsgue = PduBitPackerDemo.PduBitPacker.ConvertBytesToHex(PackBytes);
-            int plsgueLength = plsgue.Length;
-            string rencana = ASCIITOHex(data_replace);
+            string packedText = PduBitPackerDemo.PduBitPacker.ConvertBytesToHex(PackBytes);
+            int packedTextLength = packedText.Length;
+            string textHex = ASCIITOHex(messageText);
             // Order: status 01, SMSC length, type and address, first octet 04, sender length, type
             // and digits, PID 00, DCS 00, timestamp, UDL, packed text. This is the layout
             // Read_Message_R parses for status 1.
-            string setUpdate = "01" + fishPlusNow + SmscCodeNumberName + scaFinish + "04" + sendLen2 + SenderNumberCode2 + getSenderReverse + pidYa + dcsIndosat + generateDate + TextHIBBOM2 + plsgue;
-            string format_birth_remain_n_normal = Regex.Replace(setUpdate, @"\s", "");
-            int mother_count = format_birth_remain_n_normal.Length;
+            string setUpdate = "01" + smscLengthHex + SmscCodeNumberName + scaFinish + "04" + senderLengthHex + SenderNumberCode2 + getSenderReverse + pid + dcsIndosat + generateDate + udlHex + packedText;
+            string unpaddedRecord = Regex.Replace(setUpdate, @"\s", "");
+            int unpaddedRecordLength = unpaddedRecord.Length;
 
             // The record is padded with F to 352 characters (176 bytes), whatever record length
-            // Connect reported. see_me_count holds 360 entries, and content already 352 characters
+            // Connect reported. filler holds 360 entries, and content already 352 characters
             // or longer gets no padding.
-            int count_choose_update = 352 - mother_count;
+            int paddingLength = 352 - unpaddedRecordLength;
 
-            string[] see_me_count = new string[] {
+            string[] filler = new string[] {
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
@@ -2282,30 +2274,28 @@ namespace Beta_Tools_V1._1
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F",
                 "F", "F", "F", "F", "F", "F", "F", "F", "F", "F" };
-            string[] see_me_count2 = see_me_count;
 
             // The leading space seed is removed by the whitespace Regex below.
-            string count_choose_update999 = " ";
-            for (int i = 0; i <= (count_choose_update - 1); i++)
+            string padding = " ";
+            for (int i = 0; i <= (paddingLength - 1); i++)
             {
-                count_choose_update999 += see_me_count[i];
+                padding += filler[i];
             }
-            string wassup_man = count_choose_update999;
 
-            string setUpdate2 = "01" + fishPlusNow + SmscCodeNumberName + scaFinish + "04" + sendLen2 + SenderNumberCode2 + getSenderReverse + pidYa + dcsIndosat + generateDate + TextHIBBOM2 + plsgue + wassup_man;
-            string format_birth_remain_n_normal2 = Regex.Replace(setUpdate2, @"\s", "");
-            int mother_count3 = format_birth_remain_n_normal2.Length;
+            string setUpdate2 = "01" + smscLengthHex + SmscCodeNumberName + scaFinish + "04" + senderLengthHex + SenderNumberCode2 + getSenderReverse + pid + dcsIndosat + generateDate + udlHex + packedText + padding;
+            string record = Regex.Replace(setUpdate2, @"\s", "");
+            int recordLength = record.Length;
             ListViewItem item1 = new ListViewItem("");
             item1.SubItems.Add(SmscText);
             item1.SubItems.Add(SmscNumber);
             item1.SubItems.Add("SMS DELIVER_04");
             item1.SubItems.Add(StringSwap2(getSenderReverse));
-            item1.SubItems.Add(pidYa);
+            item1.SubItems.Add(pid);
             item1.SubItems.Add(dcsIndosat);
             item1.SubItems.Add(System.DateTime.Now.ToString());
             item1.SubItems.Add(Write_Message_U.TextBoxText);
-            item1.SubItems.Add(TextHIBBOM2);
-            item1.SubItems.Add(format_birth_remain_n_normal2);
+            item1.SubItems.Add(udlHex);
+            item1.SubItems.Add(record);
 
 
             listView1.Items.Add(item1);
