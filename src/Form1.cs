@@ -1430,9 +1430,8 @@ namespace Beta_Tools_V1._1
                     // READ RECORD as for messages: record i, absolute mode 04, and the record
                     // length as the expected length.
                     string apduReadPhonebook = "A0B2" + i.ToString("X2") + "04" + hex;
-                    string readPhonebook = apduReadPhonebook;
                     string resPhonebook = "";
-                    pcsc.SendAPDU(readPhonebook, ref resPhonebook);
+                    pcsc.SendAPDU(apduReadPhonebook, ref resPhonebook);
                     // The last four characters are left out of the record. What remains splits
                     // into a name field of recordLength − 14 bytes and then 14 bytes of number
                     // data. With a 28-byte record the response is 60 characters, cleanData is 56,
@@ -1449,28 +1448,26 @@ namespace Beta_Tools_V1._1
                     {
                         usernameTextBase += resPhonebook[j];
                     }
-                    string usernameTextBase2 = usernameTextBase;
                     // Trailing FF bytes are unused name space. Trimming whole FF bytes before
                     // HEX2ASCII keeps filler out of the displayed name.
-                    string usernameText3 = Regex.Replace(usernameTextBase2, "(FF)+$", "");
+                    string usernameText3 = Regex.Replace(usernameTextBase, "(FF)+$", "");
                     string usernameText = HEX2ASCII(usernameText3);
 
                     //Length of number
-                    string extensionNameTextBase = "";
+                    string numberLengthText = "";
                     for (int j = (usernameLengthFilled + 4); j <= (usernameLengthFilled + 5); j++)
                     {
-                        extensionNameTextBase += resPhonebook[j];
+                        numberLengthText += resPhonebook[j];
                     }
-                    string extensionNameText = extensionNameTextBase;
                     // The length byte counts the type-of-number byte plus the digit bytes. It is
                     // parsed before the FF test, and "FF" parses to 255 without error, so empty
                     // records still reach that test.
-                    int numberLength = Int32.Parse(HexToDecimal(extensionNameTextBase));
+                    int numberLength = Int32.Parse(HexToDecimal(numberLengthText));
                     int numberLengthFilled = numberLength * 2;
 
                     // FF in the length byte marks an unused record. Its row gets FF in every
                     // column except the raw response and the record.
-                    if (extensionNameText == "FF")
+                    if (numberLengthText == "FF")
                     {
                         ListViewItem emptyItem = new ListViewItem(i.ToString());
                         emptyItem.SubItems.Add("FF");
@@ -1507,12 +1504,11 @@ namespace Beta_Tools_V1._1
 
                         // Only exact bit patterns get a description, for example "91" gives
                         // "10010001", international and ISDN. Any other byte shows RFU.
-                        string binBihun = hex2bin(tonnpiText);
+                        string tonNpiBits = hex2bin(tonnpiText);
 
-                        string hdx = binBihun;
                         string hdxNew = "";
 
-                        switch (hdx)
+                        switch (tonNpiBits)
                         {
                             case "10000000":
                                 hdxNew = "TON = Unknow : NPI = Unknow ";
@@ -1550,27 +1546,25 @@ namespace Beta_Tools_V1._1
                                 hdxNew = "TON = RFU : NPI = RFU";
                                 break;
                         }
-                        string lol = tonnpiText + @" : " + hdxNew;
+                        string tonNpiSummary = tonnpiText + @" : " + hdxNew;
 
                         //Country
-                        string countryCodeBase = "";
+                        string numberDigits = "";
                         // Characters from 2 to numberLengthFilled − 1 are the digits without the
                         // type byte. Their first two characters choose the country name, and
                         // trailing F is trimmed for the number column. A record holding fewer than
                         // two digits makes the next loop throw.
                         for (int j = 2; j <= (numberLengthFilled - 1); j++)
                         {
-                            countryCodeBase += numberText[j];
+                            numberDigits += numberText[j];
                         }
-                        string numberText2 = countryCodeBase;
                         string countryCode = "";
                         for (int j = 0; j <= 1; j++)
                         {
-                            countryCode += numberText2[j];
+                            countryCode += numberDigits[j];
                         }
-                        string countryCode3 = countryCode;
                         string countryName = "";
-                        switch (countryCode3)
+                        switch (countryCode)
                         {
                             case "60":
                                 countryName = "MALAYSIA";
@@ -1601,20 +1595,18 @@ namespace Beta_Tools_V1._1
                                 break;
                         }
 
-                        string xd = countryName;
 
                         string ResEnd = "";
                         for (int j = cleanData - 2; j <= (cleanData - 1); j++)
                         {
                             ResEnd += resPhonebook[j];
                         }
-                        string ResEnd2 = ResEnd;
-                        numberText2 = numberText2.TrimEnd('F');
+                        numberDigits = numberDigits.TrimEnd('F');
                         ListViewItem item1 = new ListViewItem(i.ToString());
                         item1.SubItems.Add(usernameText);
-                        item1.SubItems.Add(extensionNameText);
-                        item1.SubItems.Add(xd);
-                        item1.SubItems.Add(numberText2);
+                        item1.SubItems.Add(numberLengthText);
+                        item1.SubItems.Add(countryName);
+                        item1.SubItems.Add(numberDigits);
                         item1.SubItems.Add(resPhonebook);
                         item1.SubItems.Add(resPhonebook.Substring(0, cleanData));
                         listView1.Items.Add(item1);
