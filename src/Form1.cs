@@ -20,11 +20,12 @@ namespace Beta_Tools_V1._1
         #region *** Declarations ***
 
         // Variable initialization
-        public int Data;
+        public int MessageFileSize;
         /// <summary>
-        /// Data and Dataku hold the message file size and record length set by Connect.
+        /// MessageFileSize and MessageRecordLength hold the message file's size and record length
+        /// set by Connect.
         /// </summary>
-        public int Dataku;
+        public int MessageRecordLength;
         public int Hasil;
 
         // PCSC.NET　Initialize
@@ -229,7 +230,7 @@ namespace Beta_Tools_V1._1
 
             if (input.Length % 2 == 1)
             {
-                output[0] = (byte)Convert.ToUInt32(input[0].ToString() ?? "", 16);
+                output[0] = (byte)Convert.ToUInt32(input[0].ToString(), 16);
                 start = 1;
             }
 
@@ -304,14 +305,13 @@ namespace Beta_Tools_V1._1
         {
             string hex = "";
 
-            string ss = asciiString;
 
             //We obtain the ASCII values of the characters.
-            for (int i = 0; i < ss.Length; i++)
+            for (int i = 0; i < asciiString.Length; i++)
             {
-                char letter = ss[i];
+                char letter = asciiString[i];
                 int value = Convert.ToInt32(letter);
-                hex += (String.Format("{0:x2}", (uint)System.Convert.ToUInt32(value.ToString())));
+                hex += (String.Format("{0:x2}", System.Convert.ToUInt32(value.ToString())));
             }
             return hex;
         }
@@ -510,28 +510,27 @@ namespace Beta_Tools_V1._1
                 pcsc.SendAPDU(apduGetFileDetial, ref output4);
 
                 // toHex followed by ConvertHexToString returns the same text, since every hex
-                // digit has a two-digit character code, so str2 is the response hex. Characters
-                // 4–7 (bytes 3–4) hold the file size, and 28–29 (byte 15) hold the record length.
+                // digit has a two-digit character code, so responseHex is the response hex.
+                // Characters 4–7 (bytes 3–4) hold the file size, and 28–29 (byte 15) hold the record
+                // length.
                 string Hexdata = toHex(output4);
-                string str2 = ConvertHexToString(Hexdata);
-                string result = Convert.ToString(str2[4]) + Convert.ToString(str2[5]) + Convert.ToString(str2[6]) + Convert.ToString(str2[7]);     // File size from characters 4 to 7 of the response
-                string fileSizeHex = result;
+                string responseHex = ConvertHexToString(Hexdata);
+                string fileSizeHex = Convert.ToString(responseHex[4]) + Convert.ToString(responseHex[5]) + Convert.ToString(responseHex[6]) + Convert.ToString(responseHex[7]);     // File size from characters 4 to 7 of the response
                 File_Size_Message_Textbox.TextBoxText = HexToDecimal(fileSizeHex);
 
                 // File size of the message file
                 string fileSize = HexToDecimal(fileSizeHex);
 
-                string Hexdata2 = Convert.ToString(str2[28]) + Convert.ToString(str2[29]);     // Record length from characters 28 and 29 of the response
-                string recordLengthHex = Hexdata2;
+                string recordLengthHex = Convert.ToString(responseHex[28]) + Convert.ToString(responseHex[29]);     // Record length from characters 28 and 29 of the response
                 string recordLength = HexToDecimal(recordLengthHex);
                 Length_of_Record_SMS_Textbox.TextBoxText = recordLength;
 
                 // Integer division gives the record count: a file size of 880 (0370) and a record
                 // length of 176 (B0) give 5. Convert.ToInt16 limits both values to 32767.
-                Data = Convert.ToInt16(fileSize);
-                Dataku = Convert.ToInt16(recordLength);
-                int Ok = Data / Dataku;
-                Num_of_Record_SMS_Textbox.TextBoxText = Convert.ToString(Ok);
+                MessageFileSize = Convert.ToInt16(fileSize);
+                MessageRecordLength = Convert.ToInt16(recordLength);
+                int recordCount = MessageFileSize / MessageRecordLength;
+                Num_of_Record_SMS_Textbox.TextBoxText = Convert.ToString(recordCount);
 
                 string apduSelectFileDFSMS = "A0A40000027F10";
                 String output7 = "";
@@ -2453,9 +2452,8 @@ namespace Beta_Tools_V1._1
             for (int i = 0; i < lines.Length; i++)
             {
                 txData = lines[i];
-                string apduA = txData;
                 string outA = "";
-                pcsc.SendAPDU(apduA, ref outA);
+                pcsc.SendAPDU(txData, ref outA);
 
                 txtRcv = outA;
                 richTextBox2.AppendText(txtRcv + "\n");
@@ -2697,14 +2695,13 @@ namespace Beta_Tools_V1._1
                     data_APDU = res_Send + Environment.NewLine;
                     res_APDU = "";
                     pcsc.SendAPDU(data_APDU, ref res_APDU);
-                    string hasil_Send = res_APDU;
 
                     // This part to make new format
                     StringBuilder newHex = new StringBuilder();
-                    for (int i = 0; i < hasil_Send.Length; i++)
+                    for (int i = 0; i < res_APDU.Length; i++)
                     {
                         if (i % 2 == 0) newHex.Append(' ');
-                        newHex.Append(hasil_Send[i]);
+                        newHex.Append(res_APDU[i]);
                     }
                     dataIN = newHex.ToString();
                     richTextBox2.Text = richTextBox2.Text + "Res:" + dataIN + Environment.NewLine;
