@@ -1043,13 +1043,13 @@ namespace Beta_Tools_V1._1
                     // gives 1 and "05" gives 5. Only 0, the received 1 and 3 (read, unread) and
                     // the sent 5 and 7 (sent, unsent) produce a row. Other decimal values are
                     // passed over, and a byte such as "0A" throws.
-                    string get1 = " ";
+                    string statusText = " ";
                     for (int z = 0; z <= 1; z++)
                     {
-                        get1 += res[z];
+                        statusText += res[z];
                     }
-                    int get3 = int.Parse(get1);
-                    if (get3 == 0)
+                    int status = int.Parse(statusText);
+                    if (status == 0)
                     {
                         ListViewItem item1 = new ListViewItem(rs.ToString());
 
@@ -1065,7 +1065,7 @@ namespace Beta_Tools_V1._1
                         item1.SubItems.Add(res);
                         listView1.Items.Add(item1);
                     }
-                    else if (get3 == 1 || get3 == 3)
+                    else if (status == 1 || status == 3)
                     {
 
 
@@ -1073,14 +1073,14 @@ namespace Beta_Tools_V1._1
                         // plus the address bytes, so the SMSC block takes 2 + 2×L characters after
                         // the status byte. With L = 7, the type of address is at 4–5, the digits
                         // at 6–17 and the first octet at 18–19.
-                        string get1SMSC = " ";
+                        string smscLengthText = " ";
                         for (int z = 2; z <= 3; z++)
                         {
-                            get1SMSC += res[z];
+                            smscLengthText += res[z];
                         }
-                        int get3SMSC = int.Parse(get1SMSC);
+                        int smscLength = int.Parse(smscLengthText);
                         string smscNumberText = "";
-                        for (int x = 4; x <= get3SMSC * 2 + 4; x++)
+                        for (int x = 4; x <= smscLength * 2 + 4; x++)
                         {
                             smscNumberText += res[x];
                         }
@@ -1096,7 +1096,7 @@ namespace Beta_Tools_V1._1
                         string smscDigitsText = "";
                         // Characters 6 to 2L+3 are the SMSC digits in swapped semi-octets. They
                         // are swapped back and their trailing F trimmed before display.
-                        for (int x = 6; x <= get3SMSC * 2 + 3; x++)		   //SMSC number
+                        for (int x = 6; x <= smscLength * 2 + 3; x++)		   //SMSC number
                         {
                             smscDigitsText += res[x];
                         }
@@ -1106,7 +1106,7 @@ namespace Beta_Tools_V1._1
                         // hex2bin turns the first octet into eight bits, for example "07" becomes
                         // "00000111". Only the exact patterns listed below get a name; every other
                         // byte shows "Not Found".
-                        for (int x = get3SMSC * 2 + 4; x <= get3SMSC * 2 + 5; x++)
+                        for (int x = smscLength * 2 + 4; x <= smscLength * 2 + 5; x++)
                         {
                             TP_MMSText += res[x];
                         }
@@ -1116,24 +1116,24 @@ namespace Beta_Tools_V1._1
                         string SMS_SUBMIT = "SMS SUBMIT";
                         string Reserved = "Reserved";
 
-                        string bin3 = "";
+                        string messageType = "";
 
                         switch (bin)
                         {
                             case "00000000":
-                                bin3 = SMS_DELIVER;
+                                messageType = SMS_DELIVER;
                                 break;
 
                             case "00000001":
-                                bin3 = SMS_SUBMIT;
+                                messageType = SMS_SUBMIT;
                                 break;
 
                             case "00000111":
-                                bin3 = "bit 0 = 1; bit 1 = 1;" + Reserved + " / Bit no 2 = 1; No more messages are waiting for the MS in this SC" + "/Bit no 3 = 0;" + " The message has not been forwarded and is not a spawned message" + " (or the sending network entity (e.g. an SC) does not support the setting of this bit /" + " Bit no. 5 = 0; A status report shall not be returned to the SME /" + " Bit no. 6 = 0;  The TP-UD field contains only the short message / bit 7 = 0" + " ; TP-Reply-Path parameter is not set in this SMS-SUBMIT/DELIVER";
+                                messageType = "bit 0 = 1; bit 1 = 1;" + Reserved + " / Bit no 2 = 1; No more messages are waiting for the MS in this SC" + "/Bit no 3 = 0;" + " The message has not been forwarded and is not a spawned message" + " (or the sending network entity (e.g. an SC) does not support the setting of this bit /" + " Bit no. 5 = 0; A status report shall not be returned to the SME /" + " Bit no. 6 = 0;  The TP-UD field contains only the short message / bit 7 = 0" + " ; TP-Reply-Path parameter is not set in this SMS-SUBMIT/DELIVER";
                                 break;
 
                             default:
-                                bin3 = "Not Found";
+                                messageType = "Not Found";
                                 break;
                         }
 
@@ -1142,7 +1142,7 @@ namespace Beta_Tools_V1._1
                         // The byte after the first octet is read as a hex digit count. It then
                         // serves as the length of the digit slice below. The count is made even so
                         // the slice covers whole semi-octet bytes: 0B becomes 12 characters.
-                        for (int x = get3SMSC * 2 + 6; x <= get3SMSC * 2 + 7; x++)
+                        for (int x = smscLength * 2 + 6; x <= smscLength * 2 + 7; x++)
                         {
                             senderLengthText += res[x];
                         }
@@ -1155,7 +1155,7 @@ namespace Beta_Tools_V1._1
                         }
 
                         string senderTypeText = "";
-                        for (int x = get3SMSC * 2 + 8; x <= get3SMSC * 2 + 8 + 1; x++)
+                        for (int x = smscLength * 2 + 8; x <= smscLength * 2 + 8 + 1; x++)
                         {
                             senderTypeText += res[x];
                         }
@@ -1164,7 +1164,7 @@ namespace Beta_Tools_V1._1
                         // The digits start two characters past the count byte. With the count at
                         // 2L+6 and 12 characters, they run from 2L+10 to 2L+21. After swapping and
                         // F trimming they fill the fifth column.
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1; x++)
+                        for (int x = smscLength * 2 + 8 + 1 + 1; x <= smscLength * 2 + 8 + 1 + 1 + senderLength - 1; x++)
                         {
                             senderNumberText += res[x];
                         }
@@ -1174,13 +1174,13 @@ namespace Beta_Tools_V1._1
                         // The next two fields are one byte (two characters) each, pidText
                         // and then dcsText. They go to the sixth and seventh columns
                         // unconverted.
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1; x++)
+                        for (int x = smscLength * 2 + 8 + 1 + 1 + senderLength - 1 + 1; x <= smscLength * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1; x++)
                         {
                             pidText += res[x];
                         }
 
                         string dcsText = "";
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1; x++)
+                        for (int x = smscLength * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1; x <= smscLength * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1; x++)
                         {
                             dcsText += res[x];
                         }
@@ -1190,7 +1190,7 @@ namespace Beta_Tools_V1._1
                         // semi-octets. After StringSwap2 they read YYMMDDhhmmss followed by one
                         // more byte. The code rebuilds them as DD/MM/YY hh:mm:ss and leaves that
                         // last byte out.
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14; x++)
+                        for (int x = smscLength * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 1; x <= smscLength * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14; x++)
                         {
                             timestampText += res[x];
                         }
@@ -1203,7 +1203,7 @@ namespace Beta_Tools_V1._1
                         string udl_text = "";
                         // UDL sits right after the timestamp, at 2L+senderLength+28, and counts
                         // septets rather than bytes.
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1; x++)
+                        for (int x = smscLength * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1; x <= smscLength * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1; x++)
                         {
                             udl_text += res[x];
                         }
@@ -1218,7 +1218,7 @@ namespace Beta_Tools_V1._1
                         byteToEncode = byteToEncode * 2;
 
                         string message_text = "";
-                        for (int x = get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1 + 1; x <= get3SMSC * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1 + udl * 2 - byteToEncode; x++)
+                        for (int x = smscLength * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1 + 1; x <= smscLength * 2 + 8 + 1 + 1 + senderLength - 1 + 1 + 1 + 1 + 1 + 14 + 1 + 1 + udl * 2 - byteToEncode; x++)
                         {
                             message_text += res[x];
                         }
@@ -1240,7 +1240,7 @@ namespace Beta_Tools_V1._1
                         ListViewItem item1 = new ListViewItem(rs.ToString());
                         item1.SubItems.Add(smscaType);
                         item1.SubItems.Add(smscDigitsText);
-                        item1.SubItems.Add(bin3);
+                        item1.SubItems.Add(messageType);
                         item1.SubItems.Add(senderNumberText2);
                         item1.SubItems.Add(pidText);
                         item1.SubItems.Add(dcsText);
@@ -1250,18 +1250,18 @@ namespace Beta_Tools_V1._1
                         item1.SubItems.Add(res);
                         listView1.Items.Add(item1);
                     }
-                    else if (get3 == 5 || get3 == 7)
+                    else if (status == 5 || status == 7)
                     {
                         // Status 5 layout: there is no timestamp and no validity field. After the
                         // first octet come one byte at 2L+6..7 that is passed over, then the
                         // destination length, its type of address (also passed over), the digits,
                         // PID, DCS, UDL and the text.
-                        string get1SMSC = " ";
+                        string smscLengthText = " ";
                         for (int z = 2; z <= 3; z++)
                         {
-                            get1SMSC += res[z];
+                            smscLengthText += res[z];
                         }
-                        int get3SMSC = int.Parse(get1SMSC);
+                        int smscLength = int.Parse(smscLengthText);
 
                         string smscaType = "";
                         for (int x = 4; x <= 5; x++)
@@ -1270,36 +1270,36 @@ namespace Beta_Tools_V1._1
                         }
 
                         string smscDigitsText = "";
-                        for (int x = 6; x <= get3SMSC * 2 + 3; x++)
+                        for (int x = 6; x <= smscLength * 2 + 3; x++)
                         {
                             smscDigitsText += res[x];
                         }
 
                         string TP_MMSText = "";
-                        for (int x = get3SMSC * 2 + 4; x <= get3SMSC * 2 + 5; x++)
+                        for (int x = smscLength * 2 + 4; x <= smscLength * 2 + 5; x++)
                         {
                             TP_MMSText += res[x];
                         }
                         string bin = hex2bin(TP_MMSText);
 
-                        string bin3 = "";
+                        string messageType = "";
                         switch (bin)
                         {
                             case "00000000":
-                                bin3 = "SMS DELIVER";
+                                messageType = "SMS DELIVER";
                                 break;
 
                             case "00000010":
                             case "00000001":
-                                bin3 = "SMS SUBMIT";
+                                messageType = "SMS SUBMIT";
                                 break;
 
                             case "00000111":
-                                bin3 = "bit 0 = 1; bit 1 = 1;" + "Reserved" + " / Bit no 2 = 1; No more messages are waiting for the MS in this SC" + "/Bit no 3 = 0;" + " The message has not been forwarded and is not a spawned message" + " (or the sending network entity (e.g. an SC) does not support the setting of this bit /" + " Bit no. 5 = 0; A status report shall not be returned to the SME /" + " Bit no. 6 = 0;  The TP-UD field contains only the short message / bit 7 = 0" + " ; TP-Reply-Path parameter is not set in this SMS-SUBMIT/DELIVER";
+                                messageType = "bit 0 = 1; bit 1 = 1;" + "Reserved" + " / Bit no 2 = 1; No more messages are waiting for the MS in this SC" + "/Bit no 3 = 0;" + " The message has not been forwarded and is not a spawned message" + " (or the sending network entity (e.g. an SC) does not support the setting of this bit /" + " Bit no. 5 = 0; A status report shall not be returned to the SME /" + " Bit no. 6 = 0;  The TP-UD field contains only the short message / bit 7 = 0" + " ; TP-Reply-Path parameter is not set in this SMS-SUBMIT/DELIVER";
                                 break;
 
                             default:
-                                bin3 = "Not Found";
+                                messageType = "Not Found";
                                 break;
                         }
 
@@ -1307,7 +1307,7 @@ namespace Beta_Tools_V1._1
                         string destLengthText = "";
                         // The destination length is a hex digit count made even. With 0B it
                         // becomes 12, so the digits span 2L+12 to 2L+23 and PID starts at 2L+24.
-                        for (int x = get3SMSC * 2 + 8; x <= get3SMSC * 2 + 9; x++)
+                        for (int x = smscLength * 2 + 8; x <= smscLength * 2 + 9; x++)
                         {
                             destLengthText += res[x];
                         }
@@ -1319,26 +1319,26 @@ namespace Beta_Tools_V1._1
 
                         // Destination number
                         string destNumberText = "";
-                        for (int x = get3SMSC * 2 + 12; x <= get3SMSC * 2 + destLength + 11; x++)
+                        for (int x = smscLength * 2 + 12; x <= smscLength * 2 + destLength + 11; x++)
                         {
                             destNumberText += res[x];
                         }
                         string destNumberText2 = StringSwap2(destNumberText);
 
                         string pidText = "";
-                        for (int x = get3SMSC * 2 + destLength + 12; x <= get3SMSC * 2 + destLength + 13; x++)
+                        for (int x = smscLength * 2 + destLength + 12; x <= smscLength * 2 + destLength + 13; x++)
                         {
                             pidText += res[x];
                         }
 
                         string dcsText = "";
-                        for (int x = get3SMSC * 2 + destLength + 14; x <= get3SMSC * 2 + destLength + 15; x++)
+                        for (int x = smscLength * 2 + destLength + 14; x <= smscLength * 2 + destLength + 15; x++)
                         {
                             dcsText += res[x];
                         }
 
                         string udlText = "";
-                        for (int x = get3SMSC * 2 + destLength + 16; x <= get3SMSC * 2 + destLength + 17; x++)
+                        for (int x = smscLength * 2 + destLength + 16; x <= smscLength * 2 + destLength + 17; x++)
                         {
                             udlText += res[x];
                         }
@@ -1350,7 +1350,7 @@ namespace Beta_Tools_V1._1
                         string message_text = "";
                         // The slice covers the packed bytes, as in the status 1 branch: with UDL = 10
                         // it takes 18 characters.
-                        for (int x = get3SMSC * 2 + destLength + 18; x < get3SMSC * 2 + destLength + 18 + udl * 2 - byteToEncode; x++)
+                        for (int x = smscLength * 2 + destLength + 18; x < smscLength * 2 + destLength + 18 + udl * 2 - byteToEncode; x++)
                         {
                             message_text += res[x];
                         }
@@ -1371,7 +1371,7 @@ namespace Beta_Tools_V1._1
                         // The SMSC digits at 6 to 2L+3 are shown swapped, but unlike the status 1
                         // branch their trailing F is kept.
                         item1.SubItems.Add(StringSwap2(smscDigitsText));
-                        item1.SubItems.Add(bin3);
+                        item1.SubItems.Add(messageType);
                         item1.SubItems.Add(destNumberText2);
                         item1.SubItems.Add(pidText);
                         item1.SubItems.Add(dcsText);
