@@ -1505,47 +1505,47 @@ namespace Beta_Tools_V1._1
                         // "10010001", international and ISDN. Any other byte shows RFU.
                         string tonNpiBits = hex2bin(tonnpiText);
 
-                        string hdxNew = "";
+                        string tonNpiDescription = "";
 
                         switch (tonNpiBits)
                         {
                             case "10000000":
-                                hdxNew = "TON = Unknow : NPI = Unknow ";
+                                tonNpiDescription = "TON = Unknow : NPI = Unknow ";
                                 break;
 
                             case "10000001":
-                                hdxNew = "TON = Unknow : NPI = ISDN/telephone numbering plan ";
+                                tonNpiDescription = "TON = Unknow : NPI = ISDN/telephone numbering plan ";
                                 break;
 
                             case "10010001":
-                                hdxNew = "TON = International Number : NPI = ISDN/telephone numbering plan ";
+                                tonNpiDescription = "TON = International Number : NPI = ISDN/telephone numbering plan ";
                                 break;
 
                             case "10100000":
-                                hdxNew = "TON = National Number : NPI = Unknow ";
+                                tonNpiDescription = "TON = National Number : NPI = Unknow ";
                                 break;
 
                             case "10110000":
-                                hdxNew = "TON = Network : NPI = Unknow ";
+                                tonNpiDescription = "TON = Network : NPI = Unknow ";
                                 break;
 
                             case "11000000":
-                                hdxNew = "TON = Subscriber number : NPI = Unknow ";
+                                tonNpiDescription = "TON = Subscriber number : NPI = Unknow ";
                                 break;
 
                             case "11010000":
-                                hdxNew = "TON = Alphanumeric, (coded according to 3GPP TS 23.038 [9] GSM 7 bit default alphabet) : NPI = Unknow ";
+                                tonNpiDescription = "TON = Alphanumeric, (coded according to 3GPP TS 23.038 [9] GSM 7 bit default alphabet) : NPI = Unknow ";
                                 break;
 
                             case "11100000":
-                                hdxNew = "TON = Abbreviated number : NPI = Unknow ";
+                                tonNpiDescription = "TON = Abbreviated number : NPI = Unknow ";
                                 break;
 
                             default:
-                                hdxNew = "TON = RFU : NPI = RFU";
+                                tonNpiDescription = "TON = RFU : NPI = RFU";
                                 break;
                         }
-                        string tonNpiSummary = tonnpiText + @" : " + hdxNew;
+                        string tonNpiSummary = tonnpiText + @" : " + tonNpiDescription;
 
                         //Country
                         string numberDigits = "";
