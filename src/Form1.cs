@@ -1704,7 +1704,7 @@ namespace Beta_Tools_V1._1
             }
 
             string ccodeName = "";
-            string ccodeNumberWey = "";
+            string ccodeTypeOfNumber = "";
             // The first two digits choose the type-of-number byte: 91 for the listed country
             // codes, 80 otherwise. The reader's table shows 91 as international/ISDN and 80 as
             // unknown/unknown.
@@ -1712,39 +1712,39 @@ namespace Beta_Tools_V1._1
             {
                 case "60":
                     ccodeName = "MALAYSIA";
-                    ccodeNumberWey = 91.ToString();
+                    ccodeTypeOfNumber = 91.ToString();
                     break;
                 case "61":
                     ccodeName = "AUSTRALIA";
-                    ccodeNumberWey = 91.ToString();
+                    ccodeTypeOfNumber = 91.ToString();
                     break;
                 case "62":
                     ccodeName = "INDOENSIA";
-                    ccodeNumberWey = 91.ToString();
+                    ccodeTypeOfNumber = 91.ToString();
                     break;
                 case "63":
-                    ccodeNumberWey = 91.ToString();
+                    ccodeTypeOfNumber = 91.ToString();
                     ccodeName = "PHILIPPINES";
                     break;
                 case "64":
                     ccodeName = "NEW ZEALAND";
-                    ccodeNumberWey = 91.ToString();
+                    ccodeTypeOfNumber = 91.ToString();
                     break;
                 case "65":
                     ccodeName = "SINGAPORE";
-                    ccodeNumberWey = 91.ToString();
+                    ccodeTypeOfNumber = 91.ToString();
                     break;
                 case "66":
                     ccodeName = "THAILAND";
-                    ccodeNumberWey = 91.ToString();
+                    ccodeTypeOfNumber = 91.ToString();
                     break;
                 case "84":
                     ccodeName = "VIETNAM";
-                    ccodeNumberWey = 91.ToString();
+                    ccodeTypeOfNumber = 91.ToString();
                     break;
                 default:
                     ccodeName = "National";
-                    ccodeNumberWey = 80.ToString();
+                    ccodeTypeOfNumber = 80.ToString();
                     break;
 
             }
@@ -1820,7 +1820,7 @@ namespace Beta_Tools_V1._1
             int lengthByte = (numberField.Length - numberPadding.Length + 1) / 2 + 1;
 
             string lengthByteHex = "0" + DecimalToHex(lengthByte);
-            string recordText = nameField + lengthByteHex + ccodeNumberWey + numberField;
+            string recordText = nameField + lengthByteHex + ccodeTypeOfNumber + numberField;
             // The " " seeds of namePadding and numberPadding end up inside the string, and removing
             // all whitespace here takes them out. The record is the name field, then the length
             // byte, the type byte, and 24 characters of digits and F.
@@ -1830,7 +1830,7 @@ namespace Beta_Tools_V1._1
 
             item1.SubItems.Add(Name_Phonebook_U.TextBoxText);
             item1.SubItems.Add(lengthByteHex);
-            item1.SubItems.Add(ccodeNumberWey);
+            item1.SubItems.Add(ccodeTypeOfNumber);
             item1.SubItems.Add(ccodeName);
             item1.SubItems.Add(StringSwap2(numberDigits));
             item1.SubItems.Add(record);
